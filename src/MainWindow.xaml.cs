@@ -12,7 +12,7 @@ namespace Positioner_Out
     {
         ITMcraftToolbarEntry instance;
 
-        TMcraftToolbarAPI tMNodeEditor;
+        TMcraftToolbarAPI toolbarAPI;
         TMcraft.InternalEx hiddenEditor;
 
         String DllNameWithExt, UserCtrlNameWithNameSpace;
@@ -29,10 +29,10 @@ namespace Positioner_Out
             DllNameWithExt = args[1];
             UserCtrlNameWithNameSpace = args[2];
             hiddenEditor = new TMcraft.InternalEx();
-            tMNodeEditor = new TMcraftToolbarAPI();
+            toolbarAPI = new TMcraftToolbarAPI();
             instance = (ITMcraftToolbarEntry)Activator.CreateInstanceFrom(DllNameWithExt, UserCtrlNameWithNameSpace).Unwrap();
             ITMCustomEntryMain.Children.Add((UIElement)instance);
-            instance.InitializeToolbar(tMNodeEditor);
+            instance.InitializeToolbar(toolbarAPI);
         }
 
         private void Window_Closing(object sender, System.ComponentModel.CancelEventArgs e)
